@@ -1,0 +1,62 @@
+using DistractionBlocker.Models;
+using DistractionBlocker.Services;
+using DistractionBlocker.Views;
+using System.Collections.Generic;
+using System.Windows;
+using System.Windows.Controls;
+
+namespace DistractionBlocker
+{
+    public partial class AppBlockingTab : UserControl
+    {
+        public AppBlockingTab()
+        {
+            InitializeComponent();
+        }
+
+        private void ManageAppCategories_Click(object sender, RoutedEventArgs e)
+        {
+            var config = ConfigStore.Load();
+
+            var win = new ManageAppCategoriesWindow(config.SelectedAppCategories)
+            {
+                Owner = Window.GetWindow(this)
+            };
+
+            if (win.ShowDialog() == true)
+            {
+                config.SelectedAppCategories = win.SelectedCategories;
+                ConfigStore.Save(config);
+            }
+        }
+
+        // Opens the app + folder block list editor
+        private void EditAppFolderBlockList_Click(object sender, RoutedEventArgs e)
+        {
+            var config = DistractionBlocker.Services.ConfigStore.Load();
+
+            var win = new EditAppFolderBlockListWindow(config)
+            {
+                Owner = Window.GetWindow(this)
+            };
+
+            win.ShowDialog();
+        }
+
+        private void EditAppBlockList_Click(object sender, RoutedEventArgs e)
+        {
+            // The block list button opens the app + folder editor
+            EditAppFolderBlockList_Click(sender, e);
+        }
+
+        private void UnblockApps_Click(object sender, RoutedEventArgs e)
+        {
+            MessageBox.Show("Unblock Apps clicked (we'll wire logic next).");
+        }
+
+        private void ViewAppBlockList_Click(object sender, RoutedEventArgs e)
+        {
+            MessageBox.Show("View App Block List clicked (we'll wire popup next).");
+        }
+    }
+}
