@@ -51,12 +51,15 @@ namespace DistractionBlocker
 
         private void UnblockApps_Click(object sender, RoutedEventArgs e)
         {
-            MessageBox.Show("Unblock Apps clicked (we'll wire logic next).");
+            var config = ConfigStore.Load();
+            config.BlockedApps.Clear();
+            ConfigStore.Save(config);
+            MessageBox.Show("All apps unblocked.");
         }
 
         private void ViewAppBlockList_Click(object sender, RoutedEventArgs e)
         {
-            MessageBox.Show("View App Block List clicked (we'll wire popup next).");
+            MessageBox.Show(string.Join("\n", ConfigStore.Load().BlockedApps));
         }
     }
 }
