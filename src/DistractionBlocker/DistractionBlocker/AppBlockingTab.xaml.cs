@@ -33,7 +33,7 @@ namespace DistractionBlocker
         // Opens the app + folder block list editor
         private void EditAppFolderBlockList_Click(object sender, RoutedEventArgs e)
         {
-            var config = DistractionBlocker.Services.ConfigStore.Load();
+            var config = ConfigStore.Load();
 
             var win = new EditAppFolderBlockListWindow(config)
             {
